@@ -1,0 +1,42 @@
+using System.IO;
+using System.Xml.Serialization;
+
+namespace TELDAVEX
+{
+    public class FormSerializer
+    {
+        private XmlSerializer Serializer;
+
+        public FormSerializer()
+        {
+            // Built once in the constructor and shared by Load and Save.
+            Serializer = new System.Xml.Serialization.XmlSerializer(typeof(FormDocumentDescriptor));
+        }
+
+        ~FormSerializer()
+        {
+        }
+
+        public FormDocumentDescriptor Load(string PathName)
+        {
+            // A missing file yields null rather than an exception, so callers must check the
+            // result.
+            if (File.Exists(PathName))
+            {
+                var reader = new StreamReader(PathName);
+                var ret = (Serializer.Deserialize(reader) as FormDocumentDescriptor);
+                reader.Close();
+                return ret;
+            }
+            return null;
+        }
+        
+        public void Save(string PathName, FormDocumentDescriptor Form)
+        {
+            // An existing file at PathName is overwritten, not appended to.
+            var writer = new StreamWriter(PathName);
+            Serializer.Serialize(writer, Form);
+            writer.Close();
+        }
+    }
+}
