@@ -37,7 +37,7 @@ namespace FormSerialization
 				// File.Exists is checked first so a missing path returns null instead of throwing;
 				// the file can still vanish or be locked before it is opened, and then the
 				// constructor throws.
-				TextReader inFile = new StreamReader(PathName);
+				using TextReader inFile = new StreamReader(PathName);
 				
 				// Deserialize the Form.
 				FormDocumentDescriptor Form = (FormDocumentDescriptor)Serializer.Deserialize(inFile);
@@ -45,8 +45,6 @@ namespace FormSerialization
 				// Close the File.
 				inFile.Close();
 				
-				// If Deserialize throws on malformed XML, Close is skipped and the reader stays
-				// open until collected.
 				return Form;
 			}
 			else

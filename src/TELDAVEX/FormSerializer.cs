@@ -1,5 +1,6 @@
 using System.IO;
 using System.Xml.Serialization;
+using FormDescriptorNameSpace;
 
 namespace TELDAVEX
 {
@@ -23,7 +24,7 @@ namespace TELDAVEX
             // result.
             if (File.Exists(PathName))
             {
-                var reader = new StreamReader(PathName);
+                using var reader = new StreamReader(PathName);
                 var ret = (Serializer.Deserialize(reader) as FormDocumentDescriptor);
                 reader.Close();
                 return ret;
