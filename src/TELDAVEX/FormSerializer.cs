@@ -11,7 +11,7 @@ namespace TELDAVEX
         public FormSerializer()
         {
             // Built once in the constructor and shared by Load and Save.
-            Serializer = new System.Xml.Serialization.XmlSerializer(typeof(FormDocumentDescriptor));
+            Serializer = new XmlSerializer(typeof(FormDocumentDescriptor));
         }
 
         ~FormSerializer()
@@ -25,7 +25,7 @@ namespace TELDAVEX
             if (File.Exists(PathName))
             {
                 using var reader = new StreamReader(PathName);
-                var ret = (Serializer.Deserialize(reader) as FormDocumentDescriptor);
+                var ret = Serializer.Deserialize(reader) as FormDocumentDescriptor;
                 reader.Close();
                 return ret;
             }
